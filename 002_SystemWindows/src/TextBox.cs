@@ -1,5 +1,4 @@
 using System.Windows;
-using System.Windows.Browser;
 using System.Windows.Controls;
 
 namespace System.Windows
@@ -15,4 +14,25 @@ namespace System.Windows
     }
 
     public delegate void TextChangedEventHandler(object sender, TextChangedEventArgs e);
+}
+
+namespace System.Windows.Controls
+{
+    public class TextBox
+    {
+        private string text = "";
+
+        public event TextChangedEventHandler TextChanged;
+
+        public string Text
+        {
+            get { return text; }
+            set
+            {
+                if (text == value) return;
+                text = value;
+                TextChanged?.Invoke(this, new TextChangedEventArgs());
+            }
+        }
+    }
 }

@@ -1,0 +1,6 @@
+namespace Windows.UI.Xaml
+{
+    public class RoutedEventArgs : System.EventArgs
+    {
+    }
+}

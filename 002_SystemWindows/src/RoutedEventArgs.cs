@@ -1,0 +1,6 @@
+namespace System.Windows
+{
+    public class RoutedEventArgs : EventArgs
+    {
+    }
+}
